@@ -1,10 +1,13 @@
+using System;
 using System.Windows.Forms;
 
 using ABB.Robotics.TPS.ScreenActions;
 using ABB.Robotics.TPG.Main;
+using ABB.Robotics.Taf.Base;
 using ABB.Robotics.Taf.Common;
 using ABB.Robotics.Tps.SDK.Base;
 using ABB.Robotics.SDK.Common;
+using ABB.Robotics.SDK.Views;
 
 namespace ABB.Robotics.SDK.Views
 {
@@ -14,6 +17,10 @@ namespace ABB.Robotics.SDK.Views
     /// </summary>
     public class TpsViewIxdalinWelcome : SDKViewWrapper
     {
+        /// <summary>
+        /// Library file and full type name of the screen the wrapper loads; renaming either breaks
+        /// the lookup.
+        /// </summary>
         public TpsViewIxdalinWelcome() :
             base("TpsViewIxdalinWelcome.dll", "ABB.Robotics.Processes.Ixdalin.TpsViewIxdalinWelcome")
         {
