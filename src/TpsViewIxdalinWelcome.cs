@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 using ABB.Robotics.TPS.ScreenActions;
@@ -7,7 +6,6 @@ using ABB.Robotics.Taf.Base;
 using ABB.Robotics.Taf.Common;
 using ABB.Robotics.Tps.SDK.Base;
 using ABB.Robotics.SDK.Common;
-using ABB.Robotics.SDK.Views;
 
 namespace ABB.Robotics.SDK.Views
 {
