@@ -48,9 +48,9 @@ namespace ABB.Robotics.SDK.Views
             base.Activate();
         }
 
-        new public void InitNewContext(object o)
+        new public void InitNewContext(object context)
         {
-            base.InitNewContext(o);
+            base.InitNewContext(context);
         }
     }
 }

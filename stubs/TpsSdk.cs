@@ -24,6 +24,6 @@ namespace ABB.Robotics.Tps.SDK.Base
         public void Uninstall() { view.Uninstall(); }
         public void Activate() { view.Activate(); }
         public void Deactivate() { view.Deactivate(); }
-        public void InitNewContext(object o) { view.InitNewContext(o); }
+        public void InitNewContext(object context) { view.InitNewContext(context); }
     }
 }

@@ -8,7 +8,7 @@ namespace ABB.Robotics.Processes.Ixdalin
         public bool Install(object tafSite, object initData) { Console.WriteLine("Install " + tafSite + " " + initData); return true; }
         public void Activate() { Console.WriteLine("Activate"); }
         public void Deactivate() { Console.WriteLine("Deactivate"); }
-        public void InitNewContext(object o) { Console.WriteLine("InitNewContext " + o); }
+        public void InitNewContext(object context) { Console.WriteLine("InitNewContext " + context); }
         public void Uninstall() { Console.WriteLine("Uninstall"); }
     }
 }
